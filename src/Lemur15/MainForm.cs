@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using LemurControls;
+using N0;
 using System.Reflection;
 
 namespace Lemur15
@@ -264,27 +265,27 @@ namespace Lemur15
 				{
 					case 1: 
 						button.Left -=60;
-						SoundYesMove.M17();
+						SoundYesMove.PlaySoundArray();
 						break;
 					case 2: 
 						button.Top +=60;
-                        SoundYesMove.M17();
+                        SoundYesMove.PlaySoundArray();
 						break;
 					case 3: 
 						button.Left +=60;
-						SoundYesMove.M17();
+						SoundYesMove.PlaySoundArray();
 						break;
 					case 4:
 						button.Top -=60;
-						SoundYesMove.M17();
+						SoundYesMove.PlaySoundArray();
 						break;
 					default: 
-						SoundNoMove.M17();
+						SoundNoMove.PlaySoundArray();
 						break;
 				}
 				if (fifteen.IsFinished()) 
 				{
-					SoundWinner.M17();
+					SoundWinner.PlaySoundArray();
 					MessageBox.Show("You won!!!","Congratulations!");
 					fifteen.finished=true;
 				}

@@ -11,7 +11,7 @@ namespace Lemur15.Tests
 		/// <summary>
 		/// The solved board, indexed [column, row], with the blank (16) at [3,3].
 		/// </summary>
-		internal static int[,] Solved()
+		private static int[,] Solved()
 		{
 			int[,] table = new int[4, 4];
 			for (int n = 0; n < 16; n++)

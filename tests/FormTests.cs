@@ -103,6 +103,13 @@ namespace Lemur15.Tests
 		}
 
 		[Fact]
+		public void TheStronglyTypedResourcesFindTheirEmbeddedFile()
+		{
+			PropertyInfo manager = typeof(MainForm).Assembly.GetType("Lemur15.Properties.Resources").GetProperty("ResourceManager");
+			Assert.Null(((System.Resources.ResourceManager)manager.GetValue(null)).GetObject("None"));
+		}
+
+		[Fact]
 		public void AboutOpensWithItsPicture()
 		{
 			using (AboutForm about = new AboutForm())

@@ -26,7 +26,7 @@ namespace Lemur15.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(_resMgr, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Lemur15.Properties.Resources", typeof(Resources).Assembly);
                     _resMgr = temp;
                 }
                 return _resMgr;

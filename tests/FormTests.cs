@@ -94,7 +94,7 @@ namespace Lemur15.Tests
 		[Fact]
 		public void HelpShowsTheHistoryFromItsResources()
 		{
-			using (T3 help = new T3())
+			using (HelpForm help = new HelpForm())
 			{
 				TabPage history = ((TabControl)help.Controls[0]).TabPages[1];
 				Assert.Equal("History", history.Text);

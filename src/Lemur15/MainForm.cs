@@ -326,9 +326,9 @@ namespace Lemur15
 
         private void menuItemHelper_Click(object sender, System.EventArgs e)
 		{
-			T3 mf3 = new T3();
-			mf3.ShowDialog();
-			mf3.Dispose();
+			HelpForm helpForm = new HelpForm();
+			helpForm.ShowDialog();
+			helpForm.Dispose();
 			System.GC.Collect();
 		}
 	}

@@ -3,12 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using LemurControls;
 
-namespace N0
+namespace Lemur15
 {
   /// <summary>
-  /// Summary description for T3.
+  /// The Help form: how to play, and the program's history.
   /// </summary>
-  public class T3 : System.Windows.Forms.Form {
+  public class HelpForm : System.Windows.Forms.Form {
 
     /// <summary>
     /// Both tab pages and text boxes are sized to fill the 240 by 268 client area, with the tab
@@ -25,7 +25,7 @@ namespace N0
     /// Builds the two-tab help form. The History text is read from this form's resources under the
     /// key "textHistory.Text", so renaming that control or resource entry breaks the lookup.
     /// </summary>
-    public T3() {
+    public HelpForm() {
 
       //
       // Required for Windows Form Designer support
@@ -46,7 +46,7 @@ namespace N0
     /// the contents of this method with the code editor.
     /// </summary>
     private void InitializeComponent() {
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(T3));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(HelpForm));
       this.mainMenu1 = new System.Windows.Forms.MainMenu();
       this.tabHelp = new System.Windows.Forms.TabControl();
       this.tabGame = new System.Windows.Forms.TabPage();
@@ -89,7 +89,7 @@ namespace N0
     }
 		#endregion
     #region MenuEvents
-    private void T3_Activated(object sender, System.EventArgs e) {
+    private void HelpForm_Activated(object sender, System.EventArgs e) {
     }
 
 

@@ -1,4 +1,4 @@
-/* Stand-in for coredll.dll, the sound API of Windows CE: PlaySound as T4 declares it.
+/* Stand-in for coredll.dll, the sound API of Windows CE: PlaySound as Lemur15.Sound declares it.
    It plays nothing: for a RIFF clip in memory it prints the clip's length and the flags on
    stderr and returns 1; for anything else it returns 0. */
 #include <stdio.h>

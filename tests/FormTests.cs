@@ -2,7 +2,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Lemur15;
 using LemurControls;
-using N0;
 using Xunit;
 
 namespace Lemur15.Tests

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using LemurControls;
-using N0;
 using System.Reflection;
 
 namespace Lemur15
@@ -18,9 +17,9 @@ namespace Lemur15
 		/// Index n-1 holds tile n; the blank, 16, has no button.
 		/// </summary>
 		LemurButton[] buttons = new LemurButton[15]; //15 buttons
-		private static T4 SoundNoMove;
-		private static T4 SoundYesMove;
-		private static T4 SoundWinner;
+		private static Sound SoundNoMove;
+		private static Sound SoundYesMove;
+		private static Sound SoundWinner;
 		private System.Windows.Forms.MenuItem menuItemGame;
 		private System.Windows.Forms.MenuItem menuItemNew;
 		private System.Windows.Forms.MenuItem menuItemExit;
@@ -53,9 +52,9 @@ namespace Lemur15
             Assembly assembly = Assembly.GetExecutingAssembly();
             // GetManifestResourceStream returns null for a name that matches no embedded resource,
             // so these names must track the embedded file names.
-            MainForm.SoundNoMove = new T4(assembly.GetManifestResourceStream("Lemur15.Sounds.No.wav"));
-            MainForm.SoundYesMove = new T4(assembly.GetManifestResourceStream("Lemur15.Sounds.Yes.wav"));
-            MainForm.SoundWinner = new T4(assembly.GetManifestResourceStream("Lemur15.Sounds.Winner.wav"));
+            MainForm.SoundNoMove = new Sound(assembly.GetManifestResourceStream("Lemur15.Sounds.No.wav"));
+            MainForm.SoundYesMove = new Sound(assembly.GetManifestResourceStream("Lemur15.Sounds.Yes.wav"));
+            MainForm.SoundWinner = new Sound(assembly.GetManifestResourceStream("Lemur15.Sounds.Winner.wav"));
 			// The button fields are null until InitializeComponent has run.
 			this.buttons[0] =this.button1;
 			this.buttons[1] =this.button2;

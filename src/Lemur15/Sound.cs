@@ -1,12 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 using System.IO;
-namespace N0
+namespace Lemur15
 {
 	/// <summary>
-	/// Summary description for T4.
+	/// A sound clip, read once from a stream and played from memory.
 	/// </summary>
-	internal class T4
+	internal class Sound
 	{
 		private enum Flags: int
 		{
@@ -31,7 +31,7 @@ namespace N0
 		/// </summary>
 		private byte[] soundArray;
 		private int i;
-		public T4(Stream SoundStream)
+		public Sound(Stream SoundStream)
 		{
 
 			// The stream must support Length; the whole stream becomes one in-memory clip.

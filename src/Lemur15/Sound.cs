@@ -30,15 +30,13 @@ namespace Lemur15
 		/// outlive the call.
 		/// </summary>
 		private byte[] soundArray;
-		private int i;
 		public Sound(Stream SoundStream)
 		{
 
 			// The stream must support Length; the whole stream becomes one in-memory clip.
-			i=(int)SoundStream.Length;
-			soundArray=new byte[i];
+			soundArray=new byte[SoundStream.Length];
 
-			SoundStream.Read(soundArray,0,i);
+			SoundStream.Read(soundArray,0,soundArray.Length);
 
 		}
 

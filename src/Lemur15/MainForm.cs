@@ -315,10 +315,10 @@ namespace Lemur15
 		
 		private void menuItemAbout_Click(object sender, System.EventArgs e)
 		{
-			AboutForm mf0 = new AboutForm();
-			mf0.ShowDialog();
+			AboutForm aboutForm = new AboutForm();
+			aboutForm.ShowDialog();
 			// ShowDialog does not dispose the form on close, so it is disposed here.
-			mf0.Dispose();
+			aboutForm.Dispose();
 			System.GC.Collect();
 		}
 

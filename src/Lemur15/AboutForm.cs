@@ -92,7 +92,7 @@ namespace Lemur15
 			this.labelLink.Size = new System.Drawing.Size(100, 20);
 			this.labelLink.Text = "tilepuzzle.example";
 			this.labelLink.VisitedLinkColor = System.Drawing.Color.Purple;
-			this.labelLink.Click += new System.EventHandler(this.HyperLink2_Click);
+			this.labelLink.Click += new System.EventHandler(this.labelLink_Click);
 			// 
 			// labelDescription
 			// 
@@ -215,7 +215,7 @@ namespace Lemur15
 		/// <summary>
 		/// Wired only to the Click event of labelLink.
 		/// </summary>
-		private void HyperLink2_Click(object sender, System.EventArgs e)
+		private void labelLink_Click(object sender, System.EventArgs e)
 		{
 			labelLink.GoToLink();
 		}

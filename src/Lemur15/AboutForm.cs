@@ -11,7 +11,7 @@ namespace Lemur15
 	public class AboutForm : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Label labelDonate;
-		private System.Windows.Forms.Label labeVisit;
+		private System.Windows.Forms.Label labelVisit;
 		private LemurControls.LinkLabel labelLink;
 		private System.Windows.Forms.Label labelDescription;
 		private System.Windows.Forms.Label labelName;
@@ -48,7 +48,7 @@ namespace Lemur15
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Lemur15.AboutForm));
 			this.mainMenu1 = new System.Windows.Forms.MainMenu();
 			this.labelDonate = new System.Windows.Forms.Label();
-			this.labeVisit = new System.Windows.Forms.Label();
+			this.labelVisit = new System.Windows.Forms.Label();
 			this.labelLink = new LemurControls.LinkLabel();
 			this.labelDescription = new System.Windows.Forms.Label();
 			this.labelName = new System.Windows.Forms.Label();
@@ -71,13 +71,13 @@ namespace Lemur15
 			this.labelDonate.Size = new System.Drawing.Size(216, 17);
 			this.labelDonate.Text = "If you like our software, please donate us.";
 			// 
-			// labeVisit
+			// labelVisit
 			// 
-			this.labeVisit.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-			this.labeVisit.ForeColor = System.Drawing.Color.DarkSlateBlue;
-			this.labeVisit.Location = new System.Drawing.Point(124, 178);
-			this.labeVisit.Size = new System.Drawing.Size(100, 20);
-			this.labeVisit.Text = "Visit our site:";
+			this.labelVisit.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+			this.labelVisit.ForeColor = System.Drawing.Color.DarkSlateBlue;
+			this.labelVisit.Location = new System.Drawing.Point(124, 178);
+			this.labelVisit.Size = new System.Drawing.Size(100, 20);
+			this.labelVisit.Text = "Visit our site:";
 			// 
 			// labelLink
 			// 
@@ -204,7 +204,7 @@ namespace Lemur15
 			this.Controls.Add(this.pictureLemur);
 			this.Controls.Add(this.labelCopyright);
 			this.Controls.Add(this.labelLink);
-			this.Controls.Add(this.labeVisit);
+			this.Controls.Add(this.labelVisit);
 			this.Controls.Add(this.labelDonate);
 			this.Menu = this.mainMenu1;
 			this.MinimizeBox = false;
